@@ -13,8 +13,7 @@ namespace GeneXus.Programs
 		public ICursor[] getCursors( )
 		{
 			cursorDefinitions() ;
-			ICursor[] cursors = new ICursor[0] ;
-			return cursors ;
+			return new ICursor[0] ;
 		}
 
 		private void cursorDefinitions( )
